@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations;
+using Oblevel.Messaging.Abstractions.Attributes;
+using Oblevel.Messaging.Abstractions.Contracts;
+
+namespace Oblevel.Messaging.Models.Next.Partners.Events.Payloads;
+
+/// <summary>
+/// PartnerCode is capped at 50 characters, so longer customer partner codes do not fit here.
+/// </summary>
+[RouteKey("catalogs")]
+public class SupplierProductDeletionPayload : BaseEventPayload
+{
+    [Required, MaxLength(50)]
+    public string PartnerCode { get; init; } = null!;
+
+    [Required, MaxLength(50)]
+    public string ProductCode { get; init; } = null!;
+}
