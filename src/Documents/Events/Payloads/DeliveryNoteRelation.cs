@@ -8,7 +8,6 @@ namespace Oblevel.Messaging.Models.Next.Documents.Events.Payloads;
 public class DeliveryNoteRelation
 {
     [Required]
-    [MaxLength(50)]
     public RelationEntity RelationEntity { get; set; }
 
     [MaxLength(255)]

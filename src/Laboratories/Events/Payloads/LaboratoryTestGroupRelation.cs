@@ -8,7 +8,6 @@ namespace Oblevel.Messaging.Models.Next.Laboratories.Events.Payloads;
 public class LaboratoryTestGroupRelation
 {
     [Required]
-    [MaxLength(50)]
     public RelationEntity RelationEntity { get; set; }
 
     [MaxLength(2000)]

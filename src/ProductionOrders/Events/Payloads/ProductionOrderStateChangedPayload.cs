@@ -19,3 +19,12 @@ public class ProductionOrderStateChangedPayload : BaseEventPayload
     [Required]
     public ProductionOrderState State { get; set; }
 }
+
+public enum ProductionOrderState
+{
+    Planned,
+
+    Started,
+
+    Finished
+}

@@ -120,3 +120,19 @@ public sealed record Size3D
 
     public string? Unit { get; init; }
 }
+
+public enum ProductMixType
+{
+    None,
+
+    Fixed,
+
+    Variable
+}
+
+public enum PackagePosition
+{
+    Standing,
+
+    Lying
+}

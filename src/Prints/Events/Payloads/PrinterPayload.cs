@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+using Oblevel.Messaging.Abstractions.Attributes;
+using Oblevel.Messaging.Abstractions.Contracts;
+
+namespace Oblevel.Messaging.Models.Next.Prints.Events.Payloads;
+
+/// <summary>
+/// A printer; its Code is what PrintRequestPayload.PrinterCode names.
+/// </summary>
+[RouteKey("prints")]
+public class PrinterPayload : BaseEventPayload
+{
+    [Required, MaxLength(100)]
+    public string Code { get; set; } = String.Empty;
+
+    public PrintFormat Format { get; set; }
+}
