@@ -1,13 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.Partners.Events.Payloads;
 
 /// <summary>
 /// Customer-specific handling of one product for one partner.
 /// </summary>
-[RouteKey("catalogs")]
+[RouteKey(RouteKeys.Catalogs)]
 public class PartnerCustomerProductPayload : BaseEventPayload
 {
     [Required, MaxLength(255)]

@@ -1,13 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.Partners.Events.Payloads;
 
 /// <summary>
 /// One partner can be both a customer and a supplier.
 /// </summary>
-[RouteKey("catalogs")]
+[RouteKey(RouteKeys.Catalogs)]
 public class PartnerPayload : BaseEventPayload
 {
     [Required, MaxLength(255)]

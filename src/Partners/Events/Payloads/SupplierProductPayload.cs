@@ -1,13 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.Partners.Events.Payloads;
 
 /// <summary>
 /// Same 50-character key limits as the supplier deletion payload.
 /// </summary>
-[RouteKey("catalogs")]
+[RouteKey(RouteKeys.Catalogs)]
 public class SupplierProductPayload : BaseEventPayload
 {
     [Required, MaxLength(50)]

@@ -1,13 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.Prints.Commands.Payloads;
 
 /// <summary>
 /// Command route, separate from the "prints" route that carries results.
 /// </summary>
-[RouteKey("printhubcmd")]
+[RouteKey(RouteKeys.PrintHubCommands)]
 public class PrintRequestPayload : BaseCommandPayload
 {
     /// <summary>

@@ -1,13 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.Prints.Events.Payloads;
 
 /// <summary>
 /// Reply to a print request; RequestId ties it back to the PrintRequestPayload with the same id.
 /// </summary>
-[RouteKey("prints")]
+[RouteKey(RouteKeys.Prints)]
 public class PrintResultPayload : BaseEventPayload
 {
     [Required, MaxLength(100)]

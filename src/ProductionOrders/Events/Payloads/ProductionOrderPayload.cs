@@ -1,13 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.ProductionOrders.Events.Payloads;
 
 /// <summary>
 /// Full production order on the "documents" route key, shared with transport orders.
 /// </summary>
-[RouteKey("documents")]
+[RouteKey(RouteKeys.Documents)]
 public class ProductionOrderPayload : BaseEventPayload
 {
     [Required, MaxLength(255)]

@@ -1,13 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.ProductionOrders.Events.Payloads;
 
 /// <summary>
 /// Routed on "documents" alongside the full production order payload.
 /// </summary>
-[RouteKey("documents")]
+[RouteKey(RouteKeys.Documents)]
 public class ProductionOrderStateChangedPayload : BaseEventPayload
 {
     [Required, MaxLength(255)]

@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 using Oblevel.Messaging.Models.Next.Infrastructure.SharedModels;
 
 namespace Oblevel.Messaging.Models.Next.Products.Events.Payloads;
@@ -8,7 +9,7 @@ namespace Oblevel.Messaging.Models.Next.Products.Events.Payloads;
 /// <summary>
 /// Main product master record, routed on the "catalogs" key.
 /// </summary>
-[RouteKey("catalogs")]
+[RouteKey(RouteKeys.Catalogs)]
 public class ProductPayload : BaseEventPayload
 {
     [Required, MaxLength(800)]

@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using Oblevel.Messaging.Abstractions.Attributes;
 using Oblevel.Messaging.Abstractions.Contracts;
+using Oblevel.Messaging.Models.Next.Infrastructure;
 
 namespace Oblevel.Messaging.Models.Next.TransportOrders.Events.Payloads;
 
@@ -8,7 +9,7 @@ namespace Oblevel.Messaging.Models.Next.TransportOrders.Events.Payloads;
 /// Shares the "documents" route key with the production order payloads, so consumers on that
 /// channel receive both kinds.
 /// </summary>
-[RouteKey("documents")]
+[RouteKey(RouteKeys.Documents)]
 public class TransportOrderPayload : BaseEventPayload
 {
     /// <summary>
